@@ -8,7 +8,7 @@ namespace WirelessSwitchSupportTool.FormControl
         /// Shows the same string as text and tooltip; the ToolTip component must belong to the
         /// control's form.
         /// </summary>
-        public static void SetToolTip(Control control, ToolTip tooltip, string value)
+        public static void SetToolTip(this Control control, ToolTip tooltip, string value)
         {
             tooltip.SetToolTip(control, value);
             control.Text = value;
@@ -17,7 +17,7 @@ namespace WirelessSwitchSupportTool.FormControl
         /// <summary>
         /// Status strip items carry their own ToolTipText, so no ToolTip component is needed.
         /// </summary>
-        public static void SetToolTip(ToolStripStatusLabel control, ToolTip tooltip, string value)
+        public static void SetToolTip(this ToolStripStatusLabel control, ToolTip tooltip, string value)
         {
             control.ToolTipText = value;
             control.Text = value;

@@ -91,7 +91,7 @@ namespace WirelessSwitchSupportTool.Communications
             result.NativeResult = nativeResult;
             // On a send or receive failure the maintenance-data probe is skipped and the failing
             // result is returned directly.
-            if (result.NativeResult.ReadErrorType != SerialErrorCustom.OK)
+            if (result.NativeResult.ReadErrorType != SerialErrorCustom.Success)
             {
                 return result;
             }
@@ -106,7 +106,7 @@ namespace WirelessSwitchSupportTool.Communications
             ReadMaintenanceDataResult maintanceResult = readCommand.ReadMaintenanceData();
 
             // コマンド成功を確認できたため終了
-            if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.OK)
+            if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
             {
                 return result;
             }
@@ -157,7 +157,7 @@ namespace WirelessSwitchSupportTool.Communications
             result.NativeResult = nativeResult;
             // Same early return and probe sequence as SoftWareReset; the probe outcome never
             // changes the returned result.
-            if (result.NativeResult.ReadErrorType != SerialErrorCustom.OK)
+            if (result.NativeResult.ReadErrorType != SerialErrorCustom.Success)
             {
                 return result;
             }
@@ -170,7 +170,7 @@ namespace WirelessSwitchSupportTool.Communications
             ReadMaintenanceDataResult maintanceResult = readCommand.ReadMaintenanceData();
 
             // コマンド成功を確認できたため終了
-            if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.OK)
+            if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
             {
                 return result;
             }

@@ -82,7 +82,7 @@ namespace WirelessSwitchSupportTool.Communications {
         public ReadChildIDTableResult ReadChildIDTableInfo() {
             ReadChildIDTableResult result = new ReadChildIDTableResult();
 
-            CommandResult commandResult = Communicate("010320080010", 38);
+            CommandResult commandResult = Communicate("010320080010", 70);
             result.NativeResult = commandResult;
             if (result.NativeResult.ReadErrorType != SerialErrorCustom.Success) {
                 return result;

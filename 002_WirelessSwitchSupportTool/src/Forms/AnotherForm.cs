@@ -94,7 +94,7 @@ namespace WirelessSwitchSupportTool.Forms {
                 // ソフトウェアリセット実行
                var commandResult = commnd.SoftWareReset();
                // On failure no message is shown here.
-               if (CommandResultType.Success == commandResult.NativeResult.ReadErrorType) {
+               if (SerialErrorCustom.Success == commandResult.NativeResult.ReadErrorType) {
                    MessageUtils.ShowInformation(
                        Properties.ResourceMessage.M0302_I_SoftwareResetComplete,
                        this,
@@ -121,7 +121,7 @@ namespace WirelessSwitchSupportTool.Forms {
             // The device state is read before the confirmation prompt, so the user is asked only
             // when a reset to initial settings is allowed. If the read fails or no port is
             // selected, the handler returns without a message.
-            if (CommandResultType.Success != commandResult.NativeResult.ReadErrorType ||
+            if (SerialErrorCustom.Success != commandResult.NativeResult.ReadErrorType ||
                 SelectedPortInfo == null) {
                 return;
             }
@@ -155,10 +155,10 @@ namespace WirelessSwitchSupportTool.Forms {
                 var commandResult2 = commnd.InitializeSaveData();
                 // The software reset runs only after the save data is initialized. The completion
                 // message appears only when both steps succeed.
-                if (CommandResultType.Success == commandResult2.NativeResult.ReadErrorType) {
+                if (SerialErrorCustom.Success == commandResult2.NativeResult.ReadErrorType) {
                     // ソフトウェアリセット実行
                     var commandResult3 = commnd.SoftWareReset();
-                    if (CommandResultType.Success == commandResult3.NativeResult.ReadErrorType) {
+                    if (SerialErrorCustom.Success == commandResult3.NativeResult.ReadErrorType) {
                         MessageUtils.ShowInformation(
                             Properties.ResourceMessage.M0305_I_InitializationResetComplete,
                             this,

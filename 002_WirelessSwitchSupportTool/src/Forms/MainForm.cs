@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using WirelessSwitchSupportTool.Communications;
 using WirelessSwitchSupportTool.Commons;
 using WirelessSwitchSupportTool.FormControl;
-using WirelessSwitchSupportTool.Commons.Settings;
 using WirelessSwitchSupportTool.Properties;
 
 namespace WirelessSwitchSupportTool.Forms

@@ -109,7 +109,7 @@ namespace WirelessSwitchSupportTool.Forms
             ReadMasterDeviceMonitorInfoResult monitorInfoResult = readCommand.ReadMasterDeviceMonitorInfo();
 
             // ナイティブ結果判定処理
-            if (monitorInfoResult.NativeResult.ReadErrorType == SerialErrorCustom.Normal)
+            if (monitorInfoResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
             {
                 // A null SelectedPortInfo means no port has been accepted yet, so only then is the
                 // unit reset. A later reselection just swaps the port.
@@ -140,7 +140,7 @@ namespace WirelessSwitchSupportTool.Forms
                             BaseForm.SelectedPortInfo = null;
                         }
                     }
-                    else if (directiveCommandResult.NativeResult.ReadErrorType != SerialErrorCustom.Normal)
+                    else if (directiveCommandResult.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                     {
                         // シリアルポート選択エラー区分
                         this.PortSelectorErrorType = directiveCommandResult.NativeResult.ReadErrorType;
@@ -206,7 +206,7 @@ namespace WirelessSwitchSupportTool.Forms
                     return;
                 }
             }
-            else if (monitorInfoResult.NativeResult.ReadErrorType != SerialErrorCustom.Normal)
+            else if (monitorInfoResult.NativeResult.ReadErrorType != SerialErrorCustom.Success)
             {
                 // A timeout is not recorded here, so PortSelectorErrorType stays Unknown after
                 // one.

@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using System.IO;
 
 using WirelessSwitchSupportTool.Commons;
-using WirelessSwitchSupportTool.Configs;
 using WirelessSwitchSupportTool.Communications;
-using WirelessSwitchSupportTool.Communications.ComFrames;
-using WirelessSwitchSupportTool.Forms.MUSettingSub;
 using WirelessSwitchSupportTool.FormControl;
 using WirelessSwitchSupportTool.Properties;
-using WirelessSwitchSupportTool.State;
 
 namespace WirelessSwitchSupportTool.Forms
 {

@@ -10,10 +10,8 @@ using System.Windows.Forms;
 using WirelessSwitchSupportTool.Commons;
 using WirelessSwitchSupportTool.Communications;
 using WirelessSwitchSupportTool.FormControl;
-using WirelessSwitchSupportTool.Logging;
 using WirelessSwitchSupportTool.Properties;
 using System.Linq;
-using WirelessSwitchSupportTool.Systems;
 
 namespace WirelessSwitchSupportTool.Forms
 {
@@ -67,7 +65,7 @@ namespace WirelessSwitchSupportTool.Forms
 
                 // 本体設定情報read
                 var result = readCommand.ReadMasterDeviceMonitorInfo();
-                if (result.NativeResult.ReadErrorType!=Communications.NativeMethods.ReadErrorType.NONE)
+                if (result.NativeResult.ReadErrorType!=SerialErrorCustom.Success)
                 {
                     this.receptionIdDispSetLabel.Checked = false;
                     return;
@@ -137,7 +135,7 @@ namespace WirelessSwitchSupportTool.Forms
                 WriteCommand writeCommandTable = new WriteCommand(SelectedPortInfo, true, true, this);
                 var childIDWriteResult = writeCommandTable.WriteChildIDTable(
                     childIDTable);
-                if (childIDWriteResult.NativeResult.ReadErrorType != Communications.NativeMethods.ReadErrorType.NONE)
+                if (childIDWriteResult.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                 {
                     this.ExecuteEnd();
                     this.receptionIdDispSetLabel.Checked = false;
@@ -147,7 +145,7 @@ namespace WirelessSwitchSupportTool.Forms
                 //出力時間設定時
                 var trOutputWriteResult = writeCommandTable.WriteTROutputOnTimes(
                     Convert.ToInt32(this.outputTimeSettingVal));
-                if (trOutputWriteResult.NativeResult.ReadErrorType != Communications.NativeMethods.ReadErrorType.NONE)
+                if (trOutputWriteResult.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                 {
                     this.ExecuteEnd();
                     this.receptionIdDispSetLabel.Checked = false;
@@ -348,7 +346,7 @@ namespace WirelessSwitchSupportTool.Forms
 
             // 子ID情報読み込み
             var childIDResult = command.ReadChildIDTableInfo();
-            if (childIDResult.NativeResult.ReadErrorType != Communications.NativeMethods.ReadErrorType.NONE)
+            if (childIDResult.NativeResult.ReadErrorType != SerialErrorCustom.Success)
             {
                 Console.WriteLine(SettingFileInputValueError);
                 return;
@@ -457,7 +455,7 @@ namespace WirelessSwitchSupportTool.Forms
             var settingResult = command.ReadSettingInfo();
 
             // When the settings read fails, the on-time labels keep their previous values.
-            if (settingResult.NativeResult.ReadErrorType != Communications.NativeMethods.ReadErrorType.NONE)
+            if (settingResult.NativeResult.ReadErrorType != SerialErrorCustom.Success)
             {
                 return;
             }
@@ -511,7 +509,7 @@ namespace WirelessSwitchSupportTool.Forms
                 var result = readCommandForModeChecker.ReadMasterDeviceMonitorInfo();
 
                // エラーチェック
-                if (result.NativeResult.ReadErrorType != Communications.NativeMethods.ReadErrorType.NONE)
+                if (result.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                 {
                     // 子ID確定をoffにする
                     this.ExecuteEnd();
@@ -639,7 +637,7 @@ namespace WirelessSwitchSupportTool.Forms
                 var result = readCommandForExecute.ReadMasterDeviceMonitorInfo();
 
                 // エラーチェック
-                if (result.NativeResult.ReadErrorType != Communications.NativeMethods.ReadErrorType.NONE)
+                if (result.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                 {
                     // 子ID確定をoffにする
                     this.ExecuteEnd();
@@ -751,7 +749,7 @@ namespace WirelessSwitchSupportTool.Forms
               // affect it.
               var command = new DirectiveCommand(SelectedPortInfo, true, true, this);
               var result = command.ChangeActionMode(DeviceActionMode.PC_ENTRY);
-              if (result.NativeResult.ReadErrorType != Communications.NativeMethods.ReadErrorType.NONE)
+              if (result.NativeResult.ReadErrorType != SerialErrorCustom.Success)
               {
                   return false;
               }
@@ -768,7 +766,7 @@ namespace WirelessSwitchSupportTool.Forms
         {
               // The caller's command object is used, so its CallAbort setting applies here.
               var result = directiveCmd.ChangeActionMode(DeviceActionMode.PC_ENTRY);
-              if (result.NativeResult.ReadErrorType != Communications.NativeMethods.ReadErrorType.NONE)
+              if (result.NativeResult.ReadErrorType != SerialErrorCustom.Success)
               {
                   return false;
               }
@@ -789,7 +787,7 @@ namespace WirelessSwitchSupportTool.Forms
             var result = command.SoftWareReset();
 
             // エラーがあった場合は一旦終了
-            if (result.NativeResult.ReadErrorType != Communications.NativeMethods.ReadErrorType.NONE)
+            if (result.NativeResult.ReadErrorType != SerialErrorCustom.Success)
             {
                 return false;
             }

@@ -535,16 +535,16 @@ namespace WirelessSwitchSupportTool.Forms
         private void SettingSlaveDeviceForm_Load(object sender, EventArgs e)
         {
             // シリアルポート通信COMをシングルモードに設定
-            SettingSlaveDeviceForm.readCommandForModeChecker = new ReadCommand(BaseForm.SelectedPortInfo, isIndividual: true, isControlSerialPort: true, current: this);
+            SettingSlaveDeviceForm.readCommandForModeChecker = new ReadCommand(BaseForm.SelectedPortInfo, true, true, this);
             // This is a separate ReadCommand instance from the mode-check reader. The periodic
             // mode check and user-triggered reads then do not share one command object. All three
             // are stored in static fields, so opening the form again replaces the instances from
             // the previous load.
-            SettingSlaveDeviceForm.readCommandForExecute = new ReadCommand(BaseForm.SelectedPortInfo, isIndividual: true, isControlSerialPort: true, current: this);
+            SettingSlaveDeviceForm.readCommandForExecute = new ReadCommand(BaseForm.SelectedPortInfo, true, true, this);
             // The directive command uses the same selected port as the two readers. All three are
             // created individually and control the serial port, so they must be ready before
             // ReadMasterInfo runs below.
-            SettingSlaveDeviceForm.directiveCommandForElapsed = new DirectiveCommand(BaseForm.SelectedPortInfo, isIndividual: true, isControlSerialPort: true, current: this);
+            SettingSlaveDeviceForm.directiveCommandForElapsed = new DirectiveCommand(BaseForm.SelectedPortInfo, true, true, this);
 
             // The menu check state is restored from MenuState index 0 first. The click handler is
             // then called directly so that the area's visibility matches the restored state.

@@ -73,7 +73,7 @@ namespace WirelessSwitchSupportTool.Forms
             ReadMasterDeviceMonitorInfoResult monitorInfo = readCommand.ReadMasterDeviceMonitorInfo();
 
             // 取得対象機のデータが正しくないので、項目を非表示にします。
-            if (monitorInfo.NativeResult.ReadErrorType != SerialErrorCustom.Normal
+            if (monitorInfo.NativeResult.ReadErrorType != SerialErrorCustom.Success
                 || BaseForm.SelectedPortInfo == null)
             {
                 // The port check comes after the read. Either failure hides all three values and
@@ -98,7 +98,7 @@ namespace WirelessSwitchSupportTool.Forms
             ReadMaintenanceDataResult maintenanceResult = readCommand.ReadMaintenanceData();
             // If the maintenance read fails, the version and time labels stay visible with their
             // initial text.
-            if (maintenanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Normal)
+            if (maintenanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
             {
                 ControlUtils.SetToolTip(
                     this.versionValueLabel, toolTip1, VersionLabel + maintenanceResult.FormatedVersionNo.ToString());

@@ -246,7 +246,7 @@ namespace WirelessSwitchSupportTool.Forms
             // The result file already exists here. If the switch to TEST fails, it stays empty, no
             // timer is created and the buttons keep their state.
             DirectiveCommandResult result = this.directiveCommand.ChangeActionMode(DeviceActionMode.TEST);
-            if (result.NativeResult.ReadErrorType != ReadErrorType.Success)
+            if (result.NativeResult.ReadErrorType != SerialErrorCustom.Success)
             {
                 // 処理を中止します。
                 return;
@@ -402,7 +402,7 @@ namespace WirelessSwitchSupportTool.Forms
                     ReadMasterDeviceMonitorInfoResult monitorInfo = readCommand1.ReadMasterDeviceMonitorInfo();
 
                     // モードの確認
-                    if (monitorInfo.NativeResult.ReadErrorType != ReadErrorType.Success)
+                    if (monitorInfo.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                     {
                         // 読み取りに失敗した場合
                         this.ExecuteEnd(false, false);
@@ -433,7 +433,7 @@ namespace WirelessSwitchSupportTool.Forms
 
                         // モード切り替え指令発信
                         DirectiveCommandResult diseResult = this.directiveCommand.ChangeActionMode(DeviceActionMode.TEST);
-                        if (diseResult.NativeResult.ReadErrorType != ReadErrorType.Success)
+                        if (diseResult.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                         {
                             // モード切り替え失敗の場合は、処理を中止します。
                             this.ExecuteEnd(false, false);
@@ -488,7 +488,7 @@ namespace WirelessSwitchSupportTool.Forms
 
                     ReadMasterDeviceMonitorInfoResult monitorInfo = readCommand2.ReadMasterDeviceMonitorInfo();
 
-                    if (monitorInfo.NativeResult.ReadErrorType != ReadErrorType.Success)
+                    if (monitorInfo.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                     {
                         // 読み取りに失敗した場合
                         this.ExecuteEnd(false, false);
