@@ -1,0 +1,138 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using WirelessSwitchSupportTool.Forms;
+
+namespace WirelessSwitchSupportTool.Tests.Support
+{
+    /// <summary>
+    /// A UI thread with its own message loop, as the program has: the test thread drives it,
+    /// waits on it and answers its message boxes and file dialogs as a user would.
+    /// </summary>
+    internal sealed class UiThread : IDisposable
+    {
+        private readonly Thread thread;
+        private Control pump;
+
+        public UiThread(Action loop = null)
+        {
+            var ready = new ManualResetEventSlim();
+            this.thread = new Thread(() =>
+            {
+                this.pump = new Control();
+                this.pump.CreateControl();
+                ready.Set();
+                (loop ?? (() => Application.Run()))();
+            });
+            this.thread.SetApartmentState(ApartmentState.STA);
+            this.thread.IsBackground = true;
+            this.thread.Start();
+            ready.Wait();
+        }
+
+        public bool IsRunning => this.thread.IsAlive;
+
+        public T Invoke<T>(Func<T> function) => (T)this.pump.Invoke(function);
+
+        public void Invoke(Action action) => this.pump.Invoke(action);
+
+        /// <summary>Runs an action that may open a modal dialog, without waiting for it.</summary>
+        public void Post(Action action) => this.pump.BeginInvoke(action);
+
+        public void WaitFor(Func<bool> condition, string what, int milliseconds = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!this.Invoke(condition))
+            {
+                if (DateTime.Now > end)
+                {
+                    throw new TimeoutException("waited for " + what);
+                }
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>The newest visible form of a type.</summary>
+        public T Form<T>() where T : Form
+        {
+            T form = null;
+            this.WaitFor(() => (form = OpenForms().OfType<T>().LastOrDefault(f => f.Visible)) != null, typeof(T).Name);
+            return form;
+        }
+
+        /// <summary>Waits for a message box, answers it and returns its text.</summary>
+        public string Answer(DialogResult answer)
+        {
+            Form box = null;
+            this.WaitFor(() => (box = OpenForms().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "a message box");
+            return this.Invoke(() =>
+            {
+                string text = Get<string>(box, "msgbox_text");
+                box.DialogResult = answer;
+                return text;
+            });
+        }
+
+        /// <summary>Waits for an open or save file dialog and chooses a file name in it.</summary>
+        public void AnswerFile(string path)
+        {
+            Form dialog = null;
+            this.WaitFor(() => (dialog = OpenForms().LastOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null, "a file dialog");
+            this.Invoke(() =>
+            {
+                var controls = dialog.Controls.Cast<Control>().ToList();
+                controls.OfType<ComboBox>().Last(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+        }
+
+        /// <summary>Ends the loop: open forms close as at application end, without questions.</summary>
+        public void Dispose()
+        {
+            if (this.thread.IsAlive)
+            {
+                SetStatic(typeof(BaseForm), "IsApplicationEndTimeValue", true);
+                this.Post(() =>
+                {
+                    foreach (Form form in OpenForms())
+                    {
+                        form.Close();
+                    }
+                    Application.ExitThread();
+                });
+                this.thread.Join(10000);
+            }
+            SetStatic(typeof(BaseForm), "IsApplicationEndTimeValue", false);
+        }
+
+        public static Form[] OpenForms() => new ArrayList(Application.OpenForms).Cast<Form>().ToArray();
+
+        /// <summary>A field of an object (private ones too, of its type or a base type).</summary>
+        public static T Get<T>(object target, string name)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (field != null)
+                {
+                    return (T)field.GetValue(target);
+                }
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        public static object Call(object target, string name, params object[] arguments)
+        {
+            MethodInfo method = target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            return method.Invoke(target, arguments);
+        }
+
+        public static void SetStatic(Type type, string name, object value)
+        {
+            type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static).SetValue(null, value);
+        }
+    }
+}
