@@ -101,7 +101,7 @@ namespace WirelessSwitchSupportTool.Tests
         public void ReportedTimeoutAsksOnTheCallerAndOpensThePortSelection()
         {
             using (var peer = new Peer(frame => null))
-            using (var ui = new UiThread())
+            using (var ui = UiThread.Begin())
             {
                 UiThread.SetStatic(typeof(SerialPortSelectorForm), "ApplicationInitFlag", false);
                 BaseForm caller = ui.Invoke(() => { var form = new BaseForm(); form.Show(); return form; });

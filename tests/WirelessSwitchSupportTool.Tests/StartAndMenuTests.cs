@@ -21,21 +21,19 @@ namespace WirelessSwitchSupportTool.Tests
         public void SecondInstanceIsStoppedInTheRegistryLanguage()
         {
             bool created;
-            using (new Mutex(true, "WirelessSwitchSupportTool", out created))
+            using (var mutex = new Mutex(true, "WirelessSwitchSupportTool", out created))
             {
                 string culture = null;
-                using (var ui = new UiThread(() => { Program.Main(); culture = Thread.CurrentThread.CurrentUICulture.Name; }))
+                using (var ui = UiThread.Begin())
                 {
+                    ui.Post(() => { Program.Main(); culture = Thread.CurrentThread.CurrentUICulture.Name; });
                     Assert.Equal(ResourceMessage.C0200_E_AlreadyStarted, ui.Answer(DialogResult.OK));
-                    for (int i = 0; i < 100 && ui.IsRunning; i++)
-                    {
-                        Thread.Sleep(100);
-                    }
+                    ui.WaitFor(() => culture != null, "the start to end");
 
-                    Assert.False(ui.IsRunning);
                     Assert.Equal("ja", culture);
                     Assert.DoesNotContain(UiThread.OpenForms(), f => f is MainForm);
                 }
+                mutex.ReleaseMutex();
             }
         }
 
@@ -43,11 +41,12 @@ namespace WirelessSwitchSupportTool.Tests
         public void StartConnectsToTheChosenPortAndResetsTheMaster()
         {
             this.master.Event("mode 1");
-            using (var ui = new UiThread(Program.Main))
+            using (var ui = UiThread.Begin())
             {
+                ui.Post(Program.Main);
                 SerialPortSelectorForm selector = ui.Form<SerialPortSelectorForm>();
                 ComboBox ports = ui.Invoke(() => UiThread.Get<ComboBox>(selector, "SerialPortSelectorValueComboBox"));
-                Assert.Contains("(COM3)", ui.Invoke(() => ports.GetItemText(ports.SelectedItem)));
+                Assert.StartsWith("COM3(", ui.Invoke(() => ports.GetItemText(ports.SelectedItem)));
 
                 MainForm main = Screens.Go<MainForm>(ui, selector, "ExecuteButton");
 
@@ -61,7 +60,7 @@ namespace WirelessSwitchSupportTool.Tests
         public void FailedFirstConnectionAsksToForceContinueAndClosingAsksToExit()
         {
             File.Delete(Path.Combine(Master.WorkDir, "COM3"));
-            using (var ui = new UiThread())
+            using (var ui = UiThread.Begin())
             {
                 var selector = ui.Invoke(() => { var form = new SerialPortSelectorForm(); form.Show(); return form; });
 
@@ -71,7 +70,7 @@ namespace WirelessSwitchSupportTool.Tests
 
                 Screens.Click(ui, selector, "ExecuteButton");
                 Assert.Equal(ResourceMessage.M0101_E_ForceContinue, ui.Answer(DialogResult.Cancel));
-                Assert.Equal(DialogResult.OK, ui.Invoke(() => selector.DialogResult));
+                ui.WaitFor(() => selector.DialogResult == DialogResult.OK, "the selector to let the start go on");
                 Assert.Null(BaseForm.SelectedPortInfo);
 
                 UiThread.SetStatic(typeof(SerialPortSelectorForm), "ApplicationInitFlag", true);
@@ -84,7 +83,7 @@ namespace WirelessSwitchSupportTool.Tests
         [Fact]
         public void MainMenuDescribesEachButtonAndExitsAfterConfirmation()
         {
-            using (var ui = new UiThread())
+            using (var ui = UiThread.Begin())
             {
                 MainForm main = Screens.Main(ui, this.master);
 
@@ -108,7 +107,7 @@ namespace WirelessSwitchSupportTool.Tests
         [Fact]
         public void MasterMenuLeadsToChildSettingsAndStatusAndBack()
         {
-            using (var ui = new UiThread())
+            using (var ui = UiThread.Begin())
             {
                 MainForm main = Screens.Main(ui, this.master);
                 SettingMasterDeviceForm menu = Screens.Go<SettingMasterDeviceForm>(ui, main, "goParentDeviceSettingButton");
@@ -131,7 +130,7 @@ namespace WirelessSwitchSupportTool.Tests
         public void StatusShowsModeVersionAndTime()
         {
             this.master.Event("mode 2");
-            using (var ui = new UiThread())
+            using (var ui = UiThread.Begin())
             {
                 MainForm main = Screens.Main(ui, this.master);
                 SettingMasterDeviceForm menu = Screens.Go<SettingMasterDeviceForm>(ui, main, "goParentDeviceSettingButton");

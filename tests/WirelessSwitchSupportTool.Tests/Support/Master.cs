@@ -54,6 +54,7 @@ namespace WirelessSwitchSupportTool.Tests.Support
             BaseForm.SelectedPortInfo = null;
             UiThread.SetStatic(typeof(MainForm), "isInitialActivate", true);
             UiThread.SetStatic(typeof(SerialPortSelectorForm), "ApplicationInitFlag", true);
+            UiThread.SetStatic(typeof(SettingSlaveDeviceForm), "MenuState", new[] { false, false, true });
             foreach (string file in Directory.GetFiles(DataDir))
             {
                 File.Delete(file);

@@ -9,31 +9,37 @@ using WirelessSwitchSupportTool.Forms;
 namespace WirelessSwitchSupportTool.Tests.Support
 {
     /// <summary>
-    /// A UI thread with its own message loop, as the program has: the test thread drives it,
-    /// waits on it and answers its message boxes and file dialogs as a user would.
+    /// The UI thread with its message loop, as the program has: the test thread drives it,
+    /// waits on it and answers its message boxes and file dialogs as a user would. Mono's
+    /// Windows Forms serves one UI thread per process, so all tests share one; the loop starts
+    /// again when the program ends itself with Application.Exit.
     /// </summary>
     internal sealed class UiThread : IDisposable
     {
-        private readonly Thread thread;
+        private static readonly Lazy<UiThread> Shared = new Lazy<UiThread>(() => new UiThread());
         private Control pump;
 
-        public UiThread(Action loop = null)
+        private UiThread()
         {
             var ready = new ManualResetEventSlim();
-            this.thread = new Thread(() =>
+            var thread = new Thread(() =>
             {
                 this.pump = new Control();
                 this.pump.CreateControl();
                 ready.Set();
-                (loop ?? (() => Application.Run()))();
+                while (true)
+                {
+                    Application.Run();
+                }
             });
-            this.thread.SetApartmentState(ApartmentState.STA);
-            this.thread.IsBackground = true;
-            this.thread.Start();
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
             ready.Wait();
         }
 
-        public bool IsRunning => this.thread.IsAlive;
+        /// <summary>The UI thread for a test; disposing closes what the test left open.</summary>
+        public static UiThread Begin() => Shared.Value;
 
         public T Invoke<T>(Func<T> function) => (T)this.pump.Invoke(function);
 
@@ -49,11 +55,15 @@ namespace WirelessSwitchSupportTool.Tests.Support
             {
                 if (DateTime.Now > end)
                 {
-                    throw new TimeoutException("waited for " + what);
+                    throw new TimeoutException("waited for " + what + "; open: " + string.Join(", ",
+                        this.Invoke(() => OpenForms().Where(f => f.Visible).Select(f => f.GetType().Name + (f.GetType().Name == "MessageBoxForm" ? " " + Get<string>(f, "msgbox_text") : string.Empty)).ToArray())));
                 }
                 Thread.Sleep(100);
             }
         }
+
+        /// <summary>Waits until the UI thread has done what it was doing.</summary>
+        public void Idle() => this.Invoke(() => { });
 
         /// <summary>The newest visible form of a type.</summary>
         public T Form<T>() where T : Form
@@ -68,12 +78,13 @@ namespace WirelessSwitchSupportTool.Tests.Support
         {
             Form box = null;
             this.WaitFor(() => (box = OpenForms().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, "a message box");
-            return this.Invoke(() =>
+            string text = this.Invoke(() =>
             {
-                string text = Get<string>(box, "msgbox_text");
                 box.DialogResult = answer;
-                return text;
+                return Get<string>(box, "msgbox_text");
             });
+            this.WaitFor(() => !OpenForms().Contains(box), "the message box to close");
+            return text;
         }
 
         /// <summary>Waits for an open or save file dialog and chooses a file name in it.</summary>
@@ -89,21 +100,25 @@ namespace WirelessSwitchSupportTool.Tests.Support
             });
         }
 
-        /// <summary>Ends the loop: open forms close as at application end, without questions.</summary>
+        /// <summary>Closes every form the test left open, as at application end, without questions.</summary>
         public void Dispose()
         {
-            if (this.thread.IsAlive)
+            SetStatic(typeof(BaseForm), "IsApplicationEndTimeValue", true);
+            SetStatic(typeof(SerialPortSelectorForm), "ApplicationInitFlag", false);
+            for (int i = 0; i < 50 && this.Invoke(() => OpenForms().Length) > 0; i++)
             {
-                SetStatic(typeof(BaseForm), "IsApplicationEndTimeValue", true);
-                this.Post(() =>
+                this.Post(() => Array.ForEach(OpenForms(), f =>
                 {
-                    foreach (Form form in OpenForms())
+                    if (f.Modal)
                     {
-                        form.Close();
+                        f.DialogResult = DialogResult.Cancel;
                     }
-                    Application.ExitThread();
-                });
-                this.thread.Join(10000);
+                    else
+                    {
+                        f.Close();
+                    }
+                }));
+                Thread.Sleep(200);
             }
             SetStatic(typeof(BaseForm), "IsApplicationEndTimeValue", false);
         }
