@@ -48,10 +48,12 @@ namespace WirelessSwitchSupportTool.Tests
                 ComboBox ports = ui.Invoke(() => UiThread.Get<ComboBox>(selector, "SerialPortSelectorValueComboBox"));
                 Assert.StartsWith("COM3(", ui.Invoke(() => ports.GetItemText(ports.SelectedItem)));
 
-                MainForm main = Screens.Go<MainForm>(ui, selector, "ExecuteButton");
+                Screens.Click(ui, selector, "ExecuteButton");
+                ui.WaitFor(() => !selector.Visible, "the port selection to close");
+                MainForm main = ui.Form<MainForm>();
+                ui.WaitFor(() => UiThread.Get<ToolStripStatusLabel>(main, "serialPortStatusValueLabel").Text == "COM3", "COM3 in the status bar");
 
                 Assert.Equal("COM3", BaseForm.SelectedPortInfo.Name);
-                Assert.Equal("COM3", ui.Invoke(() => UiThread.Get<ToolStripStatusLabel>(main, "serialPortStatusValueLabel").Text));
                 Assert.Equal(DeviceActionMode.RUN, this.master.Mode());
             }
         }
