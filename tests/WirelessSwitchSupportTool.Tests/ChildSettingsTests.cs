@@ -13,17 +13,8 @@ using Xunit;
 namespace WirelessSwitchSupportTool.Tests
 {
     /// <summary>The child settings screen: reading, registering, files, received IDs and its input rules.</summary>
-    public class ChildSettingsTests : IDisposable
+    public class ChildSettingsTests : ScreenTests
     {
-        private readonly Master master = new Master();
-        private readonly UiThread ui = UiThread.Begin();
-
-        public void Dispose()
-        {
-            this.ui.Dispose();
-            this.master.Dispose();
-        }
-
         private SettingSlaveDeviceForm Open()
         {
             MainForm main = Screens.Main(this.ui, this.master);

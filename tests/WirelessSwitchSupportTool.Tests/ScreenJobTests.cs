@@ -14,17 +14,8 @@ using Xunit;
 namespace WirelessSwitchSupportTool.Tests
 {
     /// <summary>The wireless test, the other functions and the spectrum noise check.</summary>
-    public class ScreenJobTests : IDisposable
+    public class ScreenJobTests : ScreenTests
     {
-        private readonly Master master = new Master();
-        private readonly UiThread ui = UiThread.Begin();
-
-        public void Dispose()
-        {
-            this.ui.Dispose();
-            this.master.Dispose();
-        }
-
         private TestingWirelessForm StartTest()
         {
             MainForm main = Screens.Main(this.ui, this.master);
