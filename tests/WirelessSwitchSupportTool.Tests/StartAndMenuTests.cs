@@ -59,6 +59,22 @@ namespace WirelessSwitchSupportTool.Tests
         }
 
         [Fact]
+        public void ClosingThePortSelectionAtStartEndsTheProgram()
+        {
+            using (var ui = UiThread.Begin())
+            {
+                bool ended = false;
+                ui.Post(() => { Program.Main(); ended = true; });
+                SerialPortSelectorForm selector = ui.Form<SerialPortSelectorForm>();
+
+                Screens.Click(ui, selector, "CancelButtonOnForm");
+                Assert.Equal(ResourceMessage.C0110_Q_ApplicationExit, ui.Answer(DialogResult.OK));
+                ui.WaitFor(() => ended, "the program to end");
+                Assert.True(Screens.ApplicationEnded());
+            }
+        }
+
+        [Fact]
         public void FailedFirstConnectionAsksToForceContinueAndClosingAsksToExit()
         {
             File.Delete(Path.Combine(Master.WorkDir, "COM3"));

@@ -253,13 +253,14 @@ namespace WirelessSwitchSupportTool.Forms
 
                 // C0110_Q_ApplicationExit
                 DialogResult msgResult = MessageUtils.ShowQuestion(ResourceMessage.C0110_Q_ApplicationExit, this, MessageBoxDefaultButton.Button1);
-                // This runs only while the first connection is pending. OK ends the application
-                // and Cancel keeps the form open. Any other result lets it close without
-                // ExecuteClosing.
+                // This runs only while the first connection is pending. OK marks the end, so no
+                // screen asks again, and lets the form close: MainForm_Load then ends the
+                // application, since the selector did not return OK. Cancel keeps the form open.
+                // Any other result lets it close without marking the end.
                 if (msgResult == DialogResult.OK)
                 {
                     // アプリケーション終了処理
-                    this.ExecuteClosing();
+                    IsApplicationEndTime = true;
                 }
                 else if (msgResult == DialogResult.Cancel)
                 {
