@@ -123,7 +123,8 @@ namespace WirelessSwitchSupportTool.Tests.Support
             SetStatic(typeof(BaseForm), "IsApplicationEndTimeValue", false);
         }
 
-        public static Form[] OpenForms() => new ArrayList(Application.OpenForms).Cast<Form>().ToArray();
+        /// <summary>The open forms; Mono keeps a main form that Application.Exit disposed during its Load in the list.</summary>
+        public static Form[] OpenForms() => new ArrayList(Application.OpenForms).Cast<Form>().Where(f => !f.IsDisposed).ToArray();
 
         /// <summary>A field of an object (private ones too, of its type or a base type).</summary>
         public static T Get<T>(object target, string name)
