@@ -11,12 +11,8 @@ using Xunit;
 namespace WirelessSwitchSupportTool.Tests
 {
     /// <summary>Start, port selection, the main window and the master settings menu.</summary>
-    public class StartAndMenuTests : System.IDisposable
+    public class StartAndMenuTests : ScreenTests
     {
-        private readonly Master master = new Master();
-
-        public void Dispose() => this.master.Dispose();
-
         [Fact]
         public void SecondInstanceIsStoppedInTheRegistryLanguage()
         {
@@ -24,15 +20,12 @@ namespace WirelessSwitchSupportTool.Tests
             using (var mutex = new Mutex(true, "WirelessSwitchSupportTool", out created))
             {
                 string culture = null;
-                using (var ui = UiThread.Begin())
-                {
-                    ui.Post(() => { Program.Main(); culture = Thread.CurrentThread.CurrentUICulture.Name; });
-                    Assert.Equal(ResourceMessage.C0200_E_AlreadyStarted, ui.Answer(DialogResult.OK));
-                    ui.WaitFor(() => culture != null, "the start to end");
+                this.ui.Post(() => { Program.Main(); culture = Thread.CurrentThread.CurrentUICulture.Name; });
+                Assert.Equal(ResourceMessage.C0200_E_AlreadyStarted, this.ui.Answer(DialogResult.OK));
+                this.ui.WaitFor(() => culture != null, "the start to end");
 
-                    Assert.Equal("ja", culture);
-                    Assert.DoesNotContain(UiThread.OpenForms(), f => f is MainForm);
-                }
+                Assert.Equal("ja", culture);
+                Assert.DoesNotContain(UiThread.OpenForms(), f => f is MainForm);
                 mutex.ReleaseMutex();
             }
         }
@@ -41,123 +34,105 @@ namespace WirelessSwitchSupportTool.Tests
         public void StartConnectsToTheChosenPortAndResetsTheMaster()
         {
             this.master.Event("mode 1");
-            using (var ui = UiThread.Begin())
-            {
-                ui.Post(Program.Main);
-                SerialPortSelectorForm selector = ui.Form<SerialPortSelectorForm>();
-                ComboBox ports = ui.Invoke(() => UiThread.Get<ComboBox>(selector, "SerialPortSelectorValueComboBox"));
-                Assert.StartsWith("COM3(", ui.Invoke(() => ports.GetItemText(ports.SelectedItem)));
+            this.ui.Post(Program.Main);
+            SerialPortSelectorForm selector = this.ui.Form<SerialPortSelectorForm>();
+            ComboBox ports = this.ui.Invoke(() => UiThread.Get<ComboBox>(selector, "SerialPortSelectorValueComboBox"));
+            Assert.StartsWith("COM3(", this.ui.Invoke(() => ports.GetItemText(ports.SelectedItem)));
 
-                Screens.Click(ui, selector, "ExecuteButton");
-                ui.WaitFor(() => !selector.Visible, "the port selection to close");
-                MainForm main = ui.Form<MainForm>();
-                ui.WaitFor(() => UiThread.Get<ToolStripStatusLabel>(main, "serialPortStatusValueLabel").Text == "COM3", "COM3 in the status bar");
+            Screens.Click(this.ui, selector, "ExecuteButton");
+            this.ui.WaitFor(() => !selector.Visible, "the port selection to close");
+            MainForm main = this.ui.Form<MainForm>();
+            this.ui.WaitFor(() => UiThread.Get<ToolStripStatusLabel>(main, "serialPortStatusValueLabel").Text == "COM3", "COM3 in the status bar");
 
-                Assert.Equal("COM3", BaseForm.SelectedPortInfo.Name);
-                Assert.Equal(DeviceActionMode.RUN, this.master.Mode());
-            }
+            Assert.Equal("COM3", BaseForm.SelectedPortInfo.Name);
+            Assert.Equal(DeviceActionMode.RUN, this.master.Mode());
         }
 
         [Fact]
         public void ClosingThePortSelectionAtStartEndsTheProgram()
         {
-            using (var ui = UiThread.Begin())
-            {
-                bool ended = false;
-                ui.Post(() => { Program.Main(); ended = true; });
-                SerialPortSelectorForm selector = ui.Form<SerialPortSelectorForm>();
+            bool ended = false;
+            this.ui.Post(() => { Program.Main(); ended = true; });
+            SerialPortSelectorForm selector = this.ui.Form<SerialPortSelectorForm>();
 
-                Screens.Click(ui, selector, "CancelButtonOnForm");
-                Assert.Equal(ResourceMessage.C0110_Q_ApplicationExit, ui.Answer(DialogResult.OK));
-                ui.WaitFor(() => ended, "the program to end");
-                Assert.True(Screens.ApplicationEnded());
-            }
+            Screens.Click(this.ui, selector, "CancelButtonOnForm");
+            Assert.Equal(ResourceMessage.C0110_Q_ApplicationExit, this.ui.Answer(DialogResult.OK));
+            this.ui.WaitFor(() => ended, "the program to end");
+            Assert.True(Screens.ApplicationEnded());
         }
 
         [Fact]
         public void FailedFirstConnectionAsksToForceContinueAndClosingAsksToExit()
         {
             File.Delete(Path.Combine(Master.WorkDir, "COM3"));
-            using (var ui = UiThread.Begin())
-            {
-                var selector = ui.Invoke(() => { var form = new SerialPortSelectorForm(); form.Show(); return form; });
+            var selector = this.ui.Invoke(() => { var form = new SerialPortSelectorForm(); form.Show(); return form; });
 
-                Screens.Click(ui, selector, "ExecuteButton");
-                Assert.Equal(ResourceMessage.M0101_E_ForceContinue, ui.Answer(DialogResult.OK));
-                Assert.True(ui.Invoke(() => selector.Visible));
+            Screens.Click(this.ui, selector, "ExecuteButton");
+            Assert.Equal(ResourceMessage.M0101_E_ForceContinue, this.ui.Answer(DialogResult.OK));
+            Assert.True(this.ui.Invoke(() => selector.Visible));
 
-                Screens.Click(ui, selector, "ExecuteButton");
-                Assert.Equal(ResourceMessage.M0101_E_ForceContinue, ui.Answer(DialogResult.Cancel));
-                ui.WaitFor(() => selector.DialogResult == DialogResult.OK, "the selector to let the start go on");
-                Assert.Null(BaseForm.SelectedPortInfo);
+            Screens.Click(this.ui, selector, "ExecuteButton");
+            Assert.Equal(ResourceMessage.M0101_E_ForceContinue, this.ui.Answer(DialogResult.Cancel));
+            this.ui.WaitFor(() => selector.DialogResult == DialogResult.OK, "the selector to let the start go on");
+            Assert.Null(BaseForm.SelectedPortInfo);
 
-                UiThread.SetStatic(typeof(SerialPortSelectorForm), "ApplicationInitFlag", true);
-                ui.Post(() => selector.Close());
-                Assert.Equal(ResourceMessage.C0110_Q_ApplicationExit, ui.Answer(DialogResult.Cancel));
-                Assert.True(ui.Invoke(() => selector.Visible));
-            }
+            UiThread.SetStatic(typeof(SerialPortSelectorForm), "ApplicationInitFlag", true);
+            this.ui.Post(() => selector.Close());
+            Assert.Equal(ResourceMessage.C0110_Q_ApplicationExit, this.ui.Answer(DialogResult.Cancel));
+            Assert.True(this.ui.Invoke(() => selector.Visible));
         }
 
         [Fact]
         public void MainMenuDescribesEachButtonAndExitsAfterConfirmation()
         {
-            using (var ui = UiThread.Begin())
-            {
-                MainForm main = Screens.Main(ui, this.master);
+            MainForm main = Screens.Main(this.ui, this.master);
 
-                Screens.MouseEnter(ui, main, "goTestingWirelessButton");
-                Assert.Equal(ResourceDisplayText.MainForm_DescriptionTitle_TestingWireless, Screens.Text(ui, main, "rightGroupBox"));
-                Assert.Equal(ResourceDisplayText.MainForm_DescriptionLabel_TestingWireless, Screens.Text(ui, main, "detailLabel"));
-                Screens.MouseEnter(ui, main, "goAnotherButton");
-                Assert.Equal(ResourceDisplayText.MainForm_DescriptionTitle_Another, Screens.Text(ui, main, "rightGroupBox"));
+            Screens.MouseEnter(this.ui, main, "goTestingWirelessButton");
+            Assert.Equal(ResourceDisplayText.MainForm_DescriptionTitle_TestingWireless, Screens.Text(this.ui, main, "rightGroupBox"));
+            Assert.Equal(ResourceDisplayText.MainForm_DescriptionLabel_TestingWireless, Screens.Text(this.ui, main, "detailLabel"));
+            Screens.MouseEnter(this.ui, main, "goAnotherButton");
+            Assert.Equal(ResourceDisplayText.MainForm_DescriptionTitle_Another, Screens.Text(this.ui, main, "rightGroupBox"));
 
-                ui.Post(() => main.Close());
-                Assert.Equal(ResourceMessage.C0110_Q_ApplicationExit, ui.Answer(DialogResult.Cancel));
-                Assert.True(ui.Invoke(() => main.Visible));
+            this.ui.Post(() => main.Close());
+            Assert.Equal(ResourceMessage.C0110_Q_ApplicationExit, this.ui.Answer(DialogResult.Cancel));
+            Assert.True(this.ui.Invoke(() => main.Visible));
 
-                ui.Post(() => main.Close());
-                ui.Answer(DialogResult.OK);
-                ui.WaitFor(() => main.IsDisposed, "the main window to close");
-                Assert.True(Screens.ApplicationEnded());
-            }
+            this.ui.Post(() => main.Close());
+            this.ui.Answer(DialogResult.OK);
+            this.ui.WaitFor(() => main.IsDisposed, "the main window to close");
+            Assert.True(Screens.ApplicationEnded());
         }
 
         [Fact]
         public void MasterMenuLeadsToChildSettingsAndStatusAndBack()
         {
-            using (var ui = UiThread.Begin())
-            {
-                MainForm main = Screens.Main(ui, this.master);
-                SettingMasterDeviceForm menu = Screens.Go<SettingMasterDeviceForm>(ui, main, "goParentDeviceSettingButton");
-                Assert.False(ui.Invoke(() => main.Visible));
+            MainForm main = Screens.Main(this.ui, this.master);
+            SettingMasterDeviceForm menu = Screens.Go<SettingMasterDeviceForm>(this.ui, main, "goParentDeviceSettingButton");
+            Assert.False(this.ui.Invoke(() => main.Visible));
 
-                StatusForm status = Screens.Go<StatusForm>(ui, menu, "goStatusFormButton");
-                Screens.Click(ui, status, "backButton");
-                ui.WaitFor(() => status.IsDisposed && menu.Visible, "back to the master menu");
+            StatusForm status = Screens.Go<StatusForm>(this.ui, menu, "goStatusFormButton");
+            Screens.Click(this.ui, status, "backButton");
+            this.ui.WaitFor(() => status.IsDisposed && menu.Visible, "back to the master menu");
 
-                SettingSlaveDeviceForm child = Screens.Go<SettingSlaveDeviceForm>(ui, menu, "goSettingSlaveDeviceFormButton");
-                Screens.Click(ui, child, "backButton");
-                ui.WaitFor(() => child.IsDisposed && menu.Visible, "back to the master menu");
+            SettingSlaveDeviceForm child = Screens.Go<SettingSlaveDeviceForm>(this.ui, menu, "goSettingSlaveDeviceFormButton");
+            Screens.Click(this.ui, child, "backButton");
+            this.ui.WaitFor(() => child.IsDisposed && menu.Visible, "back to the master menu");
 
-                Screens.Click(ui, menu, "CommonBackButton");
-                ui.WaitFor(() => menu.IsDisposed && main.Visible, "back to the main window");
-            }
+            Screens.Click(this.ui, menu, "CommonBackButton");
+            this.ui.WaitFor(() => menu.IsDisposed && main.Visible, "back to the main window");
         }
 
         [Fact]
         public void StatusShowsModeVersionAndTime()
         {
             this.master.Event("mode 2");
-            using (var ui = UiThread.Begin())
-            {
-                MainForm main = Screens.Main(ui, this.master);
-                SettingMasterDeviceForm menu = Screens.Go<SettingMasterDeviceForm>(ui, main, "goParentDeviceSettingButton");
-                StatusForm status = Screens.Go<StatusForm>(ui, menu, "goStatusFormButton");
+            MainForm main = Screens.Main(this.ui, this.master);
+            SettingMasterDeviceForm menu = Screens.Go<SettingMasterDeviceForm>(this.ui, main, "goParentDeviceSettingButton");
+            StatusForm status = Screens.Go<StatusForm>(this.ui, menu, "goStatusFormButton");
 
-                Assert.Equal(ResourceDisplayText.StatusForm_Mode_PC + ResourceDisplayText.StatusForm_ModeLabel, Screens.Text(ui, status, "modeValueLabel"));
-                Assert.Equal("Version: 1.00", Screens.Text(ui, status, "versionValueLabel"));
-                Assert.Equal("0" + ResourceDisplayText.StatusForm_TimeValueLabelUnit, Screens.Text(ui, status, "timeValueLabel"));
-            }
+            Assert.Equal(ResourceDisplayText.StatusForm_Mode_PC + ResourceDisplayText.StatusForm_ModeLabel, Screens.Text(this.ui, status, "modeValueLabel"));
+            Assert.Equal("Version: 1.00", Screens.Text(this.ui, status, "versionValueLabel"));
+            Assert.Equal("0" + ResourceDisplayText.StatusForm_TimeValueLabelUnit, Screens.Text(this.ui, status, "timeValueLabel"));
         }
     }
 }
