@@ -1,5 +1,7 @@
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using WirelessSwitchSupportTool.Communications;
@@ -34,9 +36,21 @@ namespace WirelessSwitchSupportTool.Tests
         public void StartConnectsToTheChosenPortAndResetsTheMaster()
         {
             this.master.Event("mode 1");
+            // A second device whose name holds COM3 as well, "COM3 (COM9)", is left out.
+            string second = Path.Combine(Master.WorkDir, "COM9");
+            Process.Start("ln", "-sfn COM3 " + second).WaitForExit();
             this.ui.Post(Program.Main);
-            SerialPortSelectorForm selector = this.ui.Form<SerialPortSelectorForm>();
+            SerialPortSelectorForm selector;
+            try
+            {
+                selector = this.ui.Form<SerialPortSelectorForm>();
+            }
+            finally
+            {
+                File.Delete(second);
+            }
             ComboBox ports = this.ui.Invoke(() => UiThread.Get<ComboBox>(selector, "SerialPortSelectorValueComboBox"));
+            Assert.Equal(1, this.ui.Invoke(() => ports.Items.Count));
             Assert.StartsWith("COM3(", this.ui.Invoke(() => ports.GetItemText(ports.SelectedItem)));
 
             Screens.Click(this.ui, selector, "ExecuteButton");
@@ -80,6 +94,41 @@ namespace WirelessSwitchSupportTool.Tests
             this.ui.Post(() => selector.Close());
             Assert.Equal(ResourceMessage.C0110_Q_ApplicationExit, this.ui.Answer(DialogResult.Cancel));
             Assert.True(this.ui.Invoke(() => selector.Visible));
+        }
+
+        [Fact]
+        public void FirstResetThatTimedOutIsSentAgainOnTheNextTry()
+        {
+            // A master that answers the monitor read but not the first reset's three tries
+            int resets = 0;
+            using (var peer = new Peer(frame =>
+                frame.StartsWith(":010300000007") ? Peer.Frame("01030E0000FF9CFF9C00000000FF9C0000")
+                : frame.StartsWith(":010620800000") ? (++resets > 3 ? Peer.Frame("010620800000") : null)
+                : Peer.Frame("01030400640000")))
+            {
+                File.Delete(Path.Combine(Master.WorkDir, "COM3"));
+                Process.Start("ln", "-sfn " + peer.PortName + " " + Path.Combine(Master.WorkDir, "COM3")).WaitForExit();
+                FieldInfo timeout = typeof(DirectiveCommand).GetField("DefaultReadTimeOut", BindingFlags.NonPublic | BindingFlags.Static);
+                object saved = timeout.GetValue(null);
+                timeout.SetValue(null, 300);
+                try
+                {
+                    var selector = this.ui.Invoke(() => { var form = new SerialPortSelectorForm(); form.Show(); return form; });
+
+                    Screens.Click(this.ui, selector, "ExecuteButton");
+                    Assert.Equal(ResourceMessage.C0103_E_CommunicateErrorAtCommandTimeOut, this.ui.Answer(DialogResult.OK));
+                    Assert.True(this.ui.Invoke(() => selector.Visible));
+
+                    Screens.Click(this.ui, selector, "ExecuteButton");
+                    this.ui.WaitFor(() => selector.DialogResult == DialogResult.OK, "the selector to close");
+                    Assert.Equal(4, resets);
+                    Assert.Equal("COM3", BaseForm.SelectedPortInfo.Name);
+                }
+                finally
+                {
+                    timeout.SetValue(null, saved);
+                }
+            }
         }
 
         [Fact]

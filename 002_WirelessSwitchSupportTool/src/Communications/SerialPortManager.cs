@@ -41,9 +41,12 @@ namespace WirelessSwitchSupportTool.Communications
                             String displayName = name.Replace("(" + comName + ")", String.Empty); ;
                             displayName = displayName.Replace("（" + comName + "）", String.Empty); ;
                             displayName = comName + "(" + displayName + ")";
-                            // Two devices reporting the same COM name make Add throw
-                            // ArgumentException.
-                            dPorts.Add(comName, displayName);
+                            // A second device reporting the same COM name is skipped; the first
+                            // one keeps the name.
+                            if (!dPorts.ContainsKey(comName))
+                            {
+                                dPorts.Add(comName, displayName);
+                            }
                         }
                     }
                 }

@@ -126,10 +126,11 @@ namespace WirelessSwitchSupportTool.Forms
                     if (directiveCommandResult.NativeResult.ReadErrorType == SerialErrorCustom.Timeout)
                     {
                         // OK on the timeout message returns with the form still open for another
-                        // try. SelectedPortInfo keeps this port.
+                        // try. SelectedPortInfo is cleared, so that try resets the unit again.
                         if (directiveCommandResult.NativeResult.ErrorTimeMessageDialogResult != null
                             && directiveCommandResult.NativeResult.ErrorTimeMessageDialogResult == DialogResult.OK)
                         {
+                            BaseForm.SelectedPortInfo = null;
                             return;
                         }
                         else
@@ -199,9 +200,9 @@ namespace WirelessSwitchSupportTool.Forms
             if (monitorInfoResult.NativeResult.ReadErrorType == SerialErrorCustom.Timeout)
             {
                 // From the second selection on, a failed read has already cleared the port. OK on
-                // the timeout message keeps the dialog open, and any other answer closes it with
-                // Cancel.
-                if (monitorInfoResult.NativeResult.ErrorTimeMessageDialogResult.Value == DialogResult.OK)
+                // the timeout message keeps the dialog open, and any other answer, or none, closes
+                // it with Cancel.
+                if (monitorInfoResult.NativeResult.ErrorTimeMessageDialogResult == DialogResult.OK)
                 {
                     return;
                 }
