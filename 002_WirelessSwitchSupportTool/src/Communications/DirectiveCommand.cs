@@ -96,25 +96,30 @@ namespace WirelessSwitchSupportTool.Communications
                 return result;
             }
 
-            // リセットには時間がかかるので、一定間隔をあけて通信し、コマンド成功確認を行う
-            Thread.Sleep(CommandSuccessCheckInterval);
-
-            // Passing false for both error flags keeps this probe from showing a message or the
-            // device setting screen on its own.
-            ReadCommand readCommand = new ReadCommand(this.SerialPortInfo, false, false, this.Caller);
-
-            ReadMaintenanceDataResult maintanceResult = readCommand.ReadMaintenanceData();
-
-            // コマンド成功を確認できたため終了
-            if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
+            // A timeout means the unit is still resetting, so the probe is repeated up to the
+            // polling count.
+            for (int pollingCount = 0; pollingCount < CommandSuccessCheckPoolingCount; pollingCount++)
             {
-                return result;
-            }
+                // リセットには時間がかかるので、一定間隔をあけて通信し、コマンド成功確認を行う
+                Thread.Sleep(CommandSuccessCheckInterval);
 
-            // タイムアウト以外のエラーだった場合に終了
-            if (maintanceResult.NativeResult.ReadErrorType != SerialErrorCustom.Timeout)
-            {
-                return result;
+                // Passing false for both error flags keeps this probe from showing a message or
+                // the device setting screen on its own.
+                ReadCommand readCommand = new ReadCommand(this.SerialPortInfo, false, false, this.Caller);
+
+                ReadMaintenanceDataResult maintanceResult = readCommand.ReadMaintenanceData();
+
+                // コマンド成功を確認できたため終了
+                if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
+                {
+                    return result;
+                }
+
+                // タイムアウト以外のエラーだった場合に終了
+                if (maintanceResult.NativeResult.ReadErrorType != SerialErrorCustom.Timeout)
+                {
+                    return result;
+                }
             }
 
             return result;
@@ -162,23 +167,26 @@ namespace WirelessSwitchSupportTool.Communications
                 return result;
             }
 
-            // 初期化には時間がかかるので、一定間隔をあけて通信し、コマンド成功確認を行う
-            Thread.Sleep(CommandSuccessCheckInterval);
-
-            ReadCommand readCommand = new ReadCommand(this.SerialPortInfo, false, false, this.Caller);
-
-            ReadMaintenanceDataResult maintanceResult = readCommand.ReadMaintenanceData();
-
-            // コマンド成功を確認できたため終了
-            if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
+            for (int pollingCount = 0; pollingCount < CommandSuccessCheckPoolingCount; pollingCount++)
             {
-                return result;
-            }
+                // 初期化には時間がかかるので、一定間隔をあけて通信し、コマンド成功確認を行う
+                Thread.Sleep(CommandSuccessCheckInterval);
 
-            // タイムアウト以外のエラーだった場合に終了
-            if (maintanceResult.NativeResult.ReadErrorType != SerialErrorCustom.Timeout)
-            {
-                return result;
+                ReadCommand readCommand = new ReadCommand(this.SerialPortInfo, false, false, this.Caller);
+
+                ReadMaintenanceDataResult maintanceResult = readCommand.ReadMaintenanceData();
+
+                // コマンド成功を確認できたため終了
+                if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
+                {
+                    return result;
+                }
+
+                // タイムアウト以外のエラーだった場合に終了
+                if (maintanceResult.NativeResult.ReadErrorType != SerialErrorCustom.Timeout)
+                {
+                    return result;
+                }
             }
 
             return result;

@@ -263,14 +263,14 @@ namespace WirelessSwitchSupportTool.Forms {
                 // 英語は固定位置指定
                 if (IsEnglishMode()) {
                     x = 65;
-                    // This places the comment below centre. With a clip height of 40 and a comment
-                    // height of 12, y = 20 + 6 - 5 = 21.
-                    y = e.ClipRectangle.Height / 2 + textSize2.Height / 2 - 5;
+                    // This places the comment below centre. With a button height of 40 and a
+                    // comment height of 12, y = 20 + 6 - 5 = 21.
+                    y = this.doAllResetButton.Height / 2 + textSize2.Height / 2 - 5;
                 } else {
                     // This puts the comment just right of the label. With a label 80 wide, the
                     // comment starts at x = 96 and is centred vertically.
                     x = textSize.Width + 16;
-                    y = e.ClipRectangle.Height / 2 - textSize2.Height / 2;
+                    y = this.doAllResetButton.Height / 2 - textSize2.Height / 2;
                 }
                 // Gray while the button is disabled, which matches SetProcessingMode turning it
                 // off during a command.

@@ -900,6 +900,10 @@ namespace WirelessSwitchSupportTool.Forms
                     MessageBoxDefaultButton.Button1);
                 if (confirmResult == DialogResult.Cancel)
                 {
+                    // Cancel keeps capture running, so both timers are allowed to work again.
+                    IsModeCheckTimerStopped = false;
+                    IsReceptionIDTimerStopped = false;
+
                     return false;
                 }
             }

@@ -233,8 +233,9 @@ namespace WirelessSwitchSupportTool.Forms
                     // 【M0403_Q_StopNoiseCheck】：ノイズ確認を中止しますか？
                     if (MessageUtils.ShowQuestion(ResourceMessage.M0403_Q_StopNoiseCheck, this, MessageBoxDefaultButton.Button1) == DialogResult.Cancel)
                     {
-                        // The finally block runs SetTimerSynchronizing(false), which re-enables
-                        // the timer, so choosing Cancel lets the scan continue.
+                        // The timer still exists, so the finally block runs
+                        // SetTimerSynchronizing(false), which re-enables it, and choosing Cancel
+                        // lets the scan continue.
                         return;
                     }
 
@@ -248,8 +249,9 @@ namespace WirelessSwitchSupportTool.Forms
             }
             finally
             {
-                // After EndScan the timer is null, so this only clears the flags.
-                this.SetTimerSynchronizing(false);
+                // After EndScan the timer is null, so the stopped flag stays set and a tick
+                // still waiting on the lock returns without scanning.
+                this.SetTimerSynchronizing(this.measureNoiseTimer == null);
                 IsUITimeElapsedBlocked = false;
                 directCmd.CallAbort = false;
                 rcmd.CallAbort = false;
@@ -489,7 +491,8 @@ namespace WirelessSwitchSupportTool.Forms
             }
             finally
             {
-                this.SetTimerSynchronizing(false);
+                // As in BackButton_Click, the stopped flag stays set once EndScan has run.
+                this.SetTimerSynchronizing(this.measureNoiseTimer == null);
                 IsUITimeElapsedBlocked = false;
                 directCmd.CallAbort = false;
                 rcmd.CallAbort = false;
