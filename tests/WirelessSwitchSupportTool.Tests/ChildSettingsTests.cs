@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using WirelessSwitchSupportTool.Communications;
@@ -212,7 +213,9 @@ namespace WirelessSwitchSupportTool.Tests
 
             Screens.Click(this.ui, form, "receptionIdDispSetLabel");
             Assert.Equal(ResourceMessage.M0503_Q_EndReception, this.ui.Answer(DialogResult.OK));
-            this.ui.WaitFor(() => !UiThread.Get<CheckBox>(form, "receptionIdDispSetLabel").Checked, "reception to end");
+            // The handler goes on after the box closes; it lifts its UI block when the reset is done.
+            FieldInfo blocked = typeof(SettingSlaveDeviceForm).GetField("IsUITimeElapsedBlocked", BindingFlags.NonPublic | BindingFlags.Static);
+            this.ui.WaitFor(() => !UiThread.Get<CheckBox>(form, "receptionIdDispSetLabel").Checked && !(bool)blocked.GetValue(null), "reception to end");
             Assert.Equal(DeviceActionMode.RUN, this.master.Mode());
         }
 
