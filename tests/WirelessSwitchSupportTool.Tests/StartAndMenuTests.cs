@@ -106,7 +106,6 @@ namespace WirelessSwitchSupportTool.Tests
                 : frame.StartsWith(":010620800000") ? (++resets > 3 ? Peer.Frame("010620800000") : null)
                 : Peer.Frame("01030400640000")))
             {
-                File.Delete(Path.Combine(Master.WorkDir, "COM3"));
                 Process.Start("ln", "-sfn " + peer.PortName + " " + Path.Combine(Master.WorkDir, "COM3")).WaitForExit();
                 FieldInfo timeout = typeof(DirectiveCommand).GetField("DefaultReadTimeOut", BindingFlags.NonPublic | BindingFlags.Static);
                 object saved = timeout.GetValue(null);
