@@ -7,12 +7,12 @@ set -euo pipefail
 top=$(cd "$(dirname "$0")" && pwd)
 lang=${1:-ja}
 work="$top/work"
-bin="$top/002_WirelessSwitchSupportTool/src/bin/Debug/net48"
+bin="$top/src/WirelessSwitchSupportTool/bin/Debug/net48"
 master="$top/stubs/MasterSwitch/bin/Debug/net48/MasterSwitch.exe"
 
 # The installer's registry values, under the key the program reads (ThemaEnvironment.RegistryDefaultPath)
 key=$(sed -n 's/.*RegistryDefaultPath = @"HKEY_LOCAL_MACHINE\\\(.*\)";.*/\1/p' \
-    "$top/002_WirelessSwitchSupportTool/src/Commons/ThemaEnvironment.cs")
+    "$top/src/WirelessSwitchSupportTool/Commons/ThemaEnvironment.cs")
 export MONO_REGISTRY_PATH="$work/registry"
 keydir="$MONO_REGISTRY_PATH/LocalMachine/$(printf '%s' "$key" | tr '\\' '/' | tr '[:upper:]' '[:lower:]')"
 mkdir -p "$keydir" "$work/DATA"

@@ -184,7 +184,7 @@ namespace WirelessSwitchSupportTool.Tests
         public void SettingsFileOfTheWrongFormatIsRefused()
         {
             string file = Path.Combine(Master.DataDir, "wrong.txt");
-            string[] lines = File.ReadAllLines(Path.Combine(Master.Root, "002_WirelessSwitchSupportTool", "src", "WirelessSwitchSupportTool_MUSetting.txt"));
+            string[] lines = File.ReadAllLines(Path.Combine(Master.Root, "src", "WirelessSwitchSupportTool", "WirelessSwitchSupportTool_MUSetting.txt"));
             lines[3] = "Child 1\tID:1234567\t1";
             File.WriteAllLines(file, lines);
             SettingSlaveDeviceForm form = this.Open();

@@ -30,7 +30,7 @@ namespace WirelessSwitchSupportTool.Tests.Support
             Directory.CreateDirectory(keyDir);
             File.WriteAllText(Path.Combine(keyDir, "values.xml"),
                 "<values><value name=\"Language\" type=\"string\">ja</value>" +
-                "<value name=\"InstalledPath\" type=\"string\">" + Path.Combine(Root, "002_WirelessSwitchSupportTool", "src") + "</value>" +
+                "<value name=\"InstalledPath\" type=\"string\">" + Path.Combine(Root, "src", "WirelessSwitchSupportTool") + "</value>" +
                 "<value name=\"ProjectPath\" type=\"string\">" + WorkDir + "</value></values>");
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registry);
             Environment.CurrentDirectory = WorkDir;
