@@ -107,16 +107,16 @@ namespace WirelessSwitchSupportTool.Communications
                 // the device setting screen on its own.
                 ReadCommand readCommand = new ReadCommand(this.SerialPortInfo, false, false, this.Caller);
 
-                ReadMaintenanceDataResult maintanceResult = readCommand.ReadMaintenanceData();
+                ReadMaintenanceDataResult maintenanceResult = readCommand.ReadMaintenanceData();
 
                 // コマンド成功を確認できたため終了
-                if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
+                if (maintenanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
                 {
                     return result;
                 }
 
                 // タイムアウト以外のエラーだった場合に終了
-                if (maintanceResult.NativeResult.ReadErrorType != SerialErrorCustom.Timeout)
+                if (maintenanceResult.NativeResult.ReadErrorType != SerialErrorCustom.Timeout)
                 {
                     return result;
                 }
@@ -174,16 +174,16 @@ namespace WirelessSwitchSupportTool.Communications
 
                 ReadCommand readCommand = new ReadCommand(this.SerialPortInfo, false, false, this.Caller);
 
-                ReadMaintenanceDataResult maintanceResult = readCommand.ReadMaintenanceData();
+                ReadMaintenanceDataResult maintenanceResult = readCommand.ReadMaintenanceData();
 
                 // コマンド成功を確認できたため終了
-                if (maintanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
+                if (maintenanceResult.NativeResult.ReadErrorType == SerialErrorCustom.Success)
                 {
                     return result;
                 }
 
                 // タイムアウト以外のエラーだった場合に終了
-                if (maintanceResult.NativeResult.ReadErrorType != SerialErrorCustom.Timeout)
+                if (maintenanceResult.NativeResult.ReadErrorType != SerialErrorCustom.Timeout)
                 {
                     return result;
                 }

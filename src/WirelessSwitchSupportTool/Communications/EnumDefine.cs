@@ -5,7 +5,7 @@ namespace WirelessSwitchSupportTool.Communications
     /// <summary>
     /// ボーレート。１秒間当たりの通信ビット数
     /// </summary>
-    public enum BoudRateType : int
+    public enum BaudRateType : int
     {
 
         // 32to32前提で動作するツールにて高速通信するため、以下順に定義しています。

@@ -141,7 +141,7 @@ namespace WirelessSwitchSupportTool.Communications {
             result.UnitNo = Convert.ToInt32(data.Substring(4, 4), 16);
             // The codes are cast to enums without a range check, so an unknown code becomes an
             // undefined enum value.
-            result.BoudRate = (BoudRateType)Convert.ToInt32(data.Substring(8, 4), 16);
+            result.BaudRate = (BaudRateType)Convert.ToInt32(data.Substring(8, 4), 16);
             result.Parity = (ParityType)Convert.ToInt32(data.Substring(12, 4), 16);
             result.CommandTimeout = Convert.ToInt32(data.Substring(16, 4), 16);
             return result;

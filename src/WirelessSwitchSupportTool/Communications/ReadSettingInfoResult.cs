@@ -33,9 +33,9 @@ namespace WirelessSwitchSupportTool.Communications
         /// <summary>
         /// ボーレートを取得・設定します。
         /// </summary>
-        public BoudRateType BoudRate
+        public BaudRateType BaudRate
         {
-            // BoudRate and Parity hold the device-side settings read back, separate from the fixed
+            // BaudRate and Parity hold the device-side settings read back, separate from the fixed
             // settings used to open the local port.
             get;
             set;

@@ -25,13 +25,13 @@ namespace WirelessSwitchSupportTool.Communications
         /// <summary>
         /// [動作設定生成ツール]画面 子機ID構築テーブルをIDとして書き込むクラスを返します
         /// </summary>
-        /// <param name="updatedhildIDTable">子機IDキー、設定値を含むKeyValue</param>
+        /// <param name="updatedChildIDTable">子機IDキー、設定値を含むKeyValue</param>
         /// <returns></returns>
-        public WriteCommandResult WriteChildIDTable(Dictionary<int, KeyValuePair<string, List<string>>> updatedhildIDTable)
+        public WriteCommandResult WriteChildIDTable(Dictionary<int, KeyValuePair<string, List<string>>> updatedChildIDTable)
         {
             // The command holds exactly eight 8-character slots. With the 14-character prefix, the
             // full string is 14 + 64 = 78 characters.
-            if (updatedhildIDTable.Count != 8)
+            if (updatedChildIDTable.Count != 8)
             {
                 throw new InvalidProgramException("プログラムエラー：引数の子機情報テーブル要素数は、8子(子機No1～8）にしてください");
             }
@@ -46,7 +46,7 @@ namespace WirelessSwitchSupportTool.Communications
             var changeParams = new StringBuilder();
 
             // 子機情報テーブルの内容で並び替える
-            foreach (var keyvalue in updatedhildIDTable)
+            foreach (var keyvalue in updatedChildIDTable)
             {
                 // Slots are written in the dictionary's enumeration order, not sorted by key.
                 var valueSet = keyvalue.Value;

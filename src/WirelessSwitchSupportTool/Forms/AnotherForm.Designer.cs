@@ -112,7 +112,7 @@ namespace WirelessSwitchSupportTool.Forms {
             this.goSpectrumNoiseButton.Name = "goSpectrumNoiseButton";
             this.toolTip1.SetToolTip(this.goSpectrumNoiseButton, resources.GetString("goSpectrumNoiseButton.ToolTip"));
             this.goSpectrumNoiseButton.UseVisualStyleBackColor = true;
-            this.goSpectrumNoiseButton.Click += new System.EventHandler(this.GoParentDeviceSettingButton_Click);
+            this.goSpectrumNoiseButton.Click += new System.EventHandler(this.GoSpectrumNoiseButton_Click);
             this.goSpectrumNoiseButton.Enter += new System.EventHandler(this.SetViewComment);
             this.goSpectrumNoiseButton.MouseEnter += new System.EventHandler(this.SetViewComment);
             this.goSpectrumNoiseButton.MouseHover += new System.EventHandler(this.SetViewComment);

@@ -63,7 +63,7 @@ namespace WirelessSwitchSupportTool.Forms {
         /// </summary>
         /// <param name="sender">オブジェクト</param>
         /// <param name="e">イベントハンドラ</param>
-        private void GoParentDeviceSettingButton_Click(object sender, EventArgs e) {
+        private void GoSpectrumNoiseButton_Click(object sender, EventArgs e) {
             //「スペクトラム/ノイズ」画面へ遷移
             Goto(new SpectrumNoiseForm());
         }
@@ -86,13 +86,13 @@ namespace WirelessSwitchSupportTool.Forms {
                 // change while this one runs.
                 SetProcessingMode(false);
                 //コマンド通信インスタンス
-                var commnd = new DirectiveCommand(
+                var command = new DirectiveCommand(
                     SelectedPortInfo,
                     true,
                     true,
                     this);
                 // ソフトウェアリセット実行
-               var commandResult = commnd.SoftWareReset();
+               var commandResult = command.SoftWareReset();
                // On failure no message is shown here.
                if (SerialErrorCustom.Success == commandResult.NativeResult.ReadErrorType) {
                    MessageUtils.ShowInformation(
@@ -146,19 +146,19 @@ namespace WirelessSwitchSupportTool.Forms {
 
                 SetProcessingMode(false);
                 //コマンド通信インスタンス
-                var commnd = new DirectiveCommand(
+                var command = new DirectiveCommand(
                     SelectedPortInfo,
                     true,
                     true,
                     this);
                 // セーブデータ初期化
-                var commandResult2 = commnd.InitializeSaveData();
+                var initializeResult = command.InitializeSaveData();
                 // The software reset runs only after the save data is initialized. The completion
                 // message appears only when both steps succeed.
-                if (SerialErrorCustom.Success == commandResult2.NativeResult.ReadErrorType) {
+                if (SerialErrorCustom.Success == initializeResult.NativeResult.ReadErrorType) {
                     // ソフトウェアリセット実行
-                    var commandResult3 = commnd.SoftWareReset();
-                    if (SerialErrorCustom.Success == commandResult3.NativeResult.ReadErrorType) {
+                    var resetResult = command.SoftWareReset();
+                    if (SerialErrorCustom.Success == resetResult.NativeResult.ReadErrorType) {
                         MessageUtils.ShowInformation(
                             Properties.ResourceMessage.M0305_I_InitializationResetComplete,
                             this,
@@ -258,19 +258,19 @@ namespace WirelessSwitchSupportTool.Forms {
                 this.doAllResetButton.Font);
             // The 8-point font is created on every paint and disposed of here.
             using (Font font = new Font(this.doAllResetButton.Font.FontFamily, 8)) {
-                SizeF textSize2 = e.Graphics.MeasureString(
+                SizeF commentSize = e.Graphics.MeasureString(
                     Properties.ResourceDisplayText.AnotherForm_DescriptionLabel_AllResetComments, font);
                 // 英語は固定位置指定
                 if (IsEnglishMode()) {
                     x = 65;
                     // This places the comment below centre. With a button height of 40 and a
                     // comment height of 12, y = 20 + 6 - 5 = 21.
-                    y = this.doAllResetButton.Height / 2 + textSize2.Height / 2 - 5;
+                    y = this.doAllResetButton.Height / 2 + commentSize.Height / 2 - 5;
                 } else {
                     // This puts the comment just right of the label. With a label 80 wide, the
                     // comment starts at x = 96 and is centred vertically.
                     x = textSize.Width + 16;
-                    y = this.doAllResetButton.Height / 2 - textSize2.Height / 2;
+                    y = this.doAllResetButton.Height / 2 - commentSize.Height / 2;
                 }
                 // Gray while the button is disabled, which matches SetProcessingMode turning it
                 // off during a command.

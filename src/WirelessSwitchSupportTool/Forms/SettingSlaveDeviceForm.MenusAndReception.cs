@@ -502,24 +502,24 @@ namespace WirelessSwitchSupportTool.Forms
                         // Cancelling the dialog returns before the saved values are updated.
                         if (saveFileDialog.ShowDialog() == DialogResult.OK)
                         {
-                            using (Stream sw = saveFileDialog.OpenFile())
+                            using (Stream stream = saveFileDialog.OpenFile())
                             {
-                                if (sw != null)
+                                if (stream != null)
                                 {
                                     // English installs write UTF-8 without a byte order mark;
                                     // other installs use their own code page.
                                     if (installLangEncode == EnEncode)
                                     {
-                                        using (StreamWriter sw2 = new StreamWriter(sw, new UTF8Encoding(false)))
+                                        using (StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false)))
                                         {
-                                            sw2.Write(strBuffer);
+                                            writer.Write(strBuffer);
                                         }
                                     }
                                     else
                                     {
-                                        using (StreamWriter sw2 = new StreamWriter(sw, Encoding.GetEncoding(installLangEncode)))
+                                        using (StreamWriter writer = new StreamWriter(stream, Encoding.GetEncoding(installLangEncode)))
                                         {
-                                            sw2.Write(strBuffer);
+                                            writer.Write(strBuffer);
                                         }
                                     }
                                 }
@@ -1068,7 +1068,7 @@ namespace WirelessSwitchSupportTool.Forms
                 }
 
                 // 受信したデータを入力設定欄に記述するための整形作業
-                int tisRecID = 0;
+                int receptionIndex = 0;
                 for (int i = 0; i < 8; i++)
                 {
                     // A row is used only if it has both a received ID and a sender number.
@@ -1098,9 +1098,9 @@ namespace WirelessSwitchSupportTool.Forms
                             }
                             // Accepted rows are packed to the front, so gaps in the received list
                             // are closed.
-                            receptionVal[tisRecID, 0] = tmpReceptionChildID;
-                            receptionVal[tisRecID, 1] = childIDDecimalData.ToString();
-                            tisRecID += 1;
+                            receptionVal[receptionIndex, 0] = tmpReceptionChildID;
+                            receptionVal[receptionIndex, 1] = childIDDecimalData.ToString();
+                            receptionIndex += 1;
                         }
                     }
                 }
@@ -1118,20 +1118,20 @@ namespace WirelessSwitchSupportTool.Forms
                 // 受信したIDのエラーチェック
                 // -------------------------------------------
 
-                tisRecID = 0;
+                receptionIndex = 0;
                 for (int i = 0; i < 8; i++)
                 {
                     // 受信IDチェック作業
                     if (!string.IsNullOrEmpty(receptionVal[i, 0]))
                     {
                 
-                        // Packed indexing lets tisRecID follow i here.
-                        string recID = receptionVal[tisRecID, 0];
-                        string recPort = receptionVal[tisRecID, 1];
+                        // Packed indexing lets receptionIndex follow i here.
+                        string recID = receptionVal[receptionIndex, 0];
+                        string recPort = receptionVal[receptionIndex, 1];
 
                         // Each entry is compared only with the entries after it, which finds every
                         // duplicate pair once.
-                        for (int j = tisRecID + 1; j < 8; j++)
+                        for (int j = receptionIndex + 1; j < 8; j++)
                         {
                             // 受信IDが重複していないか
                             if (recID == receptionVal[j, 0])
@@ -1154,7 +1154,7 @@ namespace WirelessSwitchSupportTool.Forms
                         // 受信内容でテキスト再構成するための作業
                         childIDVal[int.Parse(recPort) - 1] = recID;
                     }
-                    tisRecID += 1;
+                    receptionIndex += 1;
                 }
 
                 // ------------------------------------------------

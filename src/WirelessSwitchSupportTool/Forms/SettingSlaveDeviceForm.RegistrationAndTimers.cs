@@ -979,26 +979,26 @@ namespace WirelessSwitchSupportTool.Forms
                 // The 8 output flags are joined into text such as "10100000". A row must have both
                 // an ID and at least one output, or neither. An ID with "00000000" fails, and so
                 // does a blank ID with any output set.
-                string ouput = null;
+                string output = null;
                 for (int j = 1; j < 9; j++)
                 {
                     if (string.IsNullOrEmpty(childIDSettingVal[i, j]))
                     {
-                        ouput += "0";
+                        output += "0";
                     }
                     else
                     {
-                        ouput += childIDSettingVal[i, j];
+                        output += childIDSettingVal[i, j];
                     }
                 }
 
                 string zeroString = "00000000";
-                if (childIDSettingVal[i, 0] == null && ouput != zeroString)
+                if (childIDSettingVal[i, 0] == null && output != zeroString)
                 {
                     return false;
                 }
 
-                if (childIDSettingVal[i, 0] != null && ouput == zeroString)
+                if (childIDSettingVal[i, 0] != null && output == zeroString)
                 {
                     return false;
                 }

@@ -66,14 +66,14 @@ namespace WirelessSwitchSupportTool.Forms
 
         /// <summary>配管タイマーの動作が停止しているか取得、設定します</summary>
         /// <value>true:停止している、false:動作している</value>
-        private static bool IsExecuteTestTimerStoppedValue = false;
+        private static bool IsMeasureNoiseTimerStoppedValue = false;
 
         /// <summary>配管タイマーの動作が停止しているか取得、設定します</summary>
-        private bool IsExecuteTestTimerStopped
+        private bool IsMeasureNoiseTimerStopped
         {
             // The backing field is static, so the stopped state carries over to the next instance
             // of this screen.
-            get { return IsExecuteTestTimerStoppedValue; }
+            get { return IsMeasureNoiseTimerStoppedValue; }
             set
             {
                 // Setting the property also turns the timer on or off. Once EndScan has nulled the
@@ -82,7 +82,7 @@ namespace WirelessSwitchSupportTool.Forms
                 {
                     measureNoiseTimer.Enabled = !value;
                 }
-                IsExecuteTestTimerStoppedValue = value;
+                IsMeasureNoiseTimerStoppedValue = value;
             }
         }
 
@@ -138,7 +138,7 @@ namespace WirelessSwitchSupportTool.Forms
         private void MeasurementStartButton_Click(object sender, EventArgs e)
         {
             // 配管タイマーの停止状態を解除しておく
-            IsExecuteTestTimerStopped = false;
+            IsMeasureNoiseTimerStopped = false;
 
             // 時間値付きの記録ファイルを作る
             DateTime startDt = System.DateTime.Now;
@@ -152,9 +152,9 @@ namespace WirelessSwitchSupportTool.Forms
                 // CreateNew throws if the file already exists. The catch below then shows the
                 // error and the scan does not start.
                 using (FileStream fs = new FileStream(LogFilePath, System.IO.FileMode.CreateNew, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite))
-                using (System.IO.StreamWriter fn = new System.IO.StreamWriter(fs))
+                using (System.IO.StreamWriter writer = new System.IO.StreamWriter(fs))
                 {
-                    fn.WriteLine(LogFormatHeader);
+                    writer.WriteLine(LogFormatHeader);
                 }
             }
             catch (Exception exp)
@@ -309,13 +309,13 @@ namespace WirelessSwitchSupportTool.Forms
                 try
                 {
                     // 配管タイマーの動作が停止しているならば終了
-                    if (IsExecuteTestTimerStopped)
+                    if (IsMeasureNoiseTimerStopped)
                     {
                         return;
                     }
 
                     // 処理中はタイマーを停止する
-                    IsExecuteTestTimerStopped = true;
+                    IsMeasureNoiseTimerStopped = true;
 
                     // The lists stay null until the start button has been pressed once.
                     if (PeakList == null || AverageList == null)
@@ -420,7 +420,7 @@ namespace WirelessSwitchSupportTool.Forms
                     else
                     {
                         // カウントを続行
-                        IsExecuteTestTimerStopped = false;
+                        IsMeasureNoiseTimerStopped = false;
                     }
                 }
                 catch (CommunicateAbortException)
@@ -569,7 +569,7 @@ namespace WirelessSwitchSupportTool.Forms
         private void SetTimerSynchronizing(bool isSync)
         {
             // 配管タイマーの動作状態を切り替える
-            IsExecuteTestTimerStopped = isSync;
+            IsMeasureNoiseTimerStopped = isSync;
 
             if (measureNoiseTimer != null)
             {

@@ -21,11 +21,11 @@ namespace WirelessSwitchSupportTool.Forms
         #region コード解析警告抑止
         /// <summary>読み取りコマンド通信１です。</summary>
         /// <remarks>コード解析結果抑止を必要とするため、static とします。</remarks>
-        private static ReadCommand readCommand1 = null;
+        private static ReadCommand readCommandForModeCheck = null;
 
         /// <summary>読み取りコマンド通信２です。</summary>
         /// <remarks>コード解析結果抑止を必要とするため、static とします。</remarks>
-        private static ReadCommand readCommand2 = null;
+        private static ReadCommand readCommandForExecuteTest = null;
 
         /// <summary>時間経過ハンドルオブジェクトのロック用オブジェクトです。</summary>
         private static object TimerLockObject = new object();
@@ -48,13 +48,13 @@ namespace WirelessSwitchSupportTool.Forms
         /// <remarks>{1}:計測タイミングの取得時刻を表します。"yyyy/M/d H:mm:ss" 形式です。</remarks>
         /// <remarks>{2}:子機 ID を表します。7 桁です。</remarks>
         /// <remarks>{3}:RSSI を表します。</remarks>
-        private const string TestReusltFileRecordFormat = "{1}{0}{2}{0}{3} dBm";
+        private const string TestResultFileRecordFormat = "{1}{0}{2}{0}{3} dBm";
 
         /// <summary>Record の区切り文字です。</summary>
-        private const string TestReusltFileRecordSeparator = "\t";
+        private const string TestResultFileRecordSeparator = "\t";
 
         /// <summary>Record の時間 format です。</summary>
-        private const string TestReusltFileRecordDateTimeFormat = "yyyy/M/d H:mm:ss";
+        private const string TestResultFileRecordDateTimeFormat = "yyyy/M/d H:mm:ss";
 
         /// <summary>テスト結果ファイルのファイル名称の時間 format です。</summary>
         private const string TestResultFileFileNameDateTimeFormat = "yyyyMMddHHmmss";
@@ -192,8 +192,8 @@ namespace WirelessSwitchSupportTool.Forms
         {
             // Each timer has its own ReadCommand, so CallAbort can be set per timer and the two
             // reads never share one instance.
-            readCommand1 = new ReadCommand(SelectedPortInfo, true, true, this);
-            readCommand2 = new ReadCommand(SelectedPortInfo, true, true, this);
+            readCommandForModeCheck = new ReadCommand(SelectedPortInfo, true, true, this);
+            readCommandForExecuteTest = new ReadCommand(SelectedPortInfo, true, true, this);
 
             // ボタン制御
             this.backButton.Enabled = true;
@@ -295,8 +295,8 @@ namespace WirelessSwitchSupportTool.Forms
                 // back to thread-pool delivery.
                 this.SetTimerSynchronizing(true);
 
-                readCommand1.CallAbort = true;
-                readCommand2.CallAbort = true;
+                readCommandForModeCheck.CallAbort = true;
+                readCommandForExecuteTest.CallAbort = true;
                 // Waits half a second after raising CallAbort, so reads already running on timer
                 // threads see it before ExecuteEnd stops the timers.
                 Thread.Sleep(500);
@@ -311,8 +311,8 @@ namespace WirelessSwitchSupportTool.Forms
             finally
             {
                 // Runs even when the user cancels the end, so the timers resume reading.
-                readCommand1.CallAbort = false;
-                readCommand2.CallAbort = false;
+                readCommandForModeCheck.CallAbort = false;
+                readCommandForExecuteTest.CallAbort = false;
                 IsUITimeElapsedBlocked = false;
                 this.SetTimerSynchronizing(false);
             }
@@ -328,8 +328,8 @@ namespace WirelessSwitchSupportTool.Forms
                 // タイマ処理の動作ブロックおよび、時間経過の同期処理を行います。
                 this.SetTimerSynchronizing(true);
                 IsUITimeElapsedBlocked = true;
-                readCommand1.CallAbort = true;
-                readCommand2.CallAbort = true;
+                readCommandForModeCheck.CallAbort = true;
+                readCommandForExecuteTest.CallAbort = true;
                 Thread.Sleep(500);
 
                 // テスト終了処理（モード切り替え）
@@ -350,8 +350,8 @@ namespace WirelessSwitchSupportTool.Forms
             }
             finally
             {
-                readCommand1.CallAbort = false;
-                readCommand2.CallAbort = false;
+                readCommandForModeCheck.CallAbort = false;
+                readCommandForExecuteTest.CallAbort = false;
                 IsUITimeElapsedBlocked = false;
                 this.SetTimerSynchronizing(false);
             }
@@ -371,7 +371,7 @@ namespace WirelessSwitchSupportTool.Forms
 
             // Checked before taking the lock, so an aborted tick returns without waiting on the
             // other timer's read.
-            if (readCommand1.CallAbort)
+            if (readCommandForModeCheck.CallAbort)
             {
                 return;
             }
@@ -397,9 +397,9 @@ namespace WirelessSwitchSupportTool.Forms
                 {
                     // The port is reread on every tick, so the current selection in BaseForm is
                     // used.
-                    readCommand1.SerialPortInfo = BaseForm.SelectedPortInfo;
+                    readCommandForModeCheck.SerialPortInfo = BaseForm.SelectedPortInfo;
 
-                    ReadMasterDeviceMonitorInfoResult monitorInfo = readCommand1.ReadMasterDeviceMonitorInfo();
+                    ReadMasterDeviceMonitorInfoResult monitorInfo = readCommandForModeCheck.ReadMasterDeviceMonitorInfo();
 
                     // モードの確認
                     if (monitorInfo.NativeResult.ReadErrorType != SerialErrorCustom.Success)
@@ -432,8 +432,8 @@ namespace WirelessSwitchSupportTool.Forms
                         }
 
                         // モード切り替え指令発信
-                        DirectiveCommandResult diseResult = this.directiveCommand.ChangeActionMode(DeviceActionMode.TEST);
-                        if (diseResult.NativeResult.ReadErrorType != SerialErrorCustom.Success)
+                        DirectiveCommandResult changeModeResult = this.directiveCommand.ChangeActionMode(DeviceActionMode.TEST);
+                        if (changeModeResult.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                         {
                             // モード切り替え失敗の場合は、処理を中止します。
                             this.ExecuteEnd(false, false);
@@ -464,7 +464,7 @@ namespace WirelessSwitchSupportTool.Forms
                 return;
             }
 
-            if (readCommand2.CallAbort)
+            if (readCommandForExecuteTest.CallAbort)
             {
                 return;
             }
@@ -484,9 +484,9 @@ namespace WirelessSwitchSupportTool.Forms
 
                 try
                 {
-                    readCommand2.SerialPortInfo = BaseForm.SelectedPortInfo;
+                    readCommandForExecuteTest.SerialPortInfo = BaseForm.SelectedPortInfo;
 
-                    ReadMasterDeviceMonitorInfoResult monitorInfo = readCommand2.ReadMasterDeviceMonitorInfo();
+                    ReadMasterDeviceMonitorInfoResult monitorInfo = readCommandForExecuteTest.ReadMasterDeviceMonitorInfo();
 
                     if (monitorInfo.NativeResult.ReadErrorType != SerialErrorCustom.Success)
                     {
@@ -516,7 +516,7 @@ namespace WirelessSwitchSupportTool.Forms
 
                     int rssiValue = monitorInfo.LatestRSSI;
 
-                    string dateTimeValue = DateTime.Now.ToString(TestReusltFileRecordDateTimeFormat);
+                    string dateTimeValue = DateTime.Now.ToString(TestResultFileRecordDateTimeFormat);
 
                     // 計測値情報をエクスポートします
                     try
@@ -528,7 +528,7 @@ namespace WirelessSwitchSupportTool.Forms
                         {
                             // A record reads time, tab, seven-digit ID, tab, then for example "-72
                             // dBm".
-                            var str = string.Format(TestReusltFileRecordFormat, TestReusltFileRecordSeparator, dateTimeValue, childIDValue, rssiValue);
+                            var str = string.Format(TestResultFileRecordFormat, TestResultFileRecordSeparator, dateTimeValue, childIDValue, rssiValue);
                             sw.WriteLine(str);
                         }
                     }
@@ -662,8 +662,8 @@ namespace WirelessSwitchSupportTool.Forms
 
                 try
                 {
-                    readCommand1.CallAbort = true;
-                    readCommand2.CallAbort = true;
+                    readCommandForModeCheck.CallAbort = true;
+                    readCommandForExecuteTest.CallAbort = true;
                     Thread.Sleep(500);
 
                     // タイマ処理を確実に停止
@@ -683,8 +683,8 @@ namespace WirelessSwitchSupportTool.Forms
                         IsExecuteTestTimerStopped = false;
                         IsModeCheckTimerStopped = false;
 
-                        readCommand1.CallAbort = false;
-                        readCommand2.CallAbort = false;
+                        readCommandForModeCheck.CallAbort = false;
+                        readCommandForExecuteTest.CallAbort = false;
 
                         return;
                     }
