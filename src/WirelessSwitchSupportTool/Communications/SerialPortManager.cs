@@ -38,8 +38,8 @@ namespace WirelessSwitchSupportTool.Communications
                             String comName = regex.Match(name).Value;
                             // Both ASCII and full-width parentheses are stripped, so "USB Serial
                             // (COM3)" becomes "COM3(USB Serial )".
-                            String displayName = name.Replace("(" + comName + ")", String.Empty); ;
-                            displayName = displayName.Replace("（" + comName + "）", String.Empty); ;
+                            String displayName = name.Replace("(" + comName + ")", String.Empty);
+                            displayName = displayName.Replace("（" + comName + "）", String.Empty);
                             displayName = comName + "(" + displayName + ")";
                             // A second device reporting the same COM name is skipped; the first
                             // one keeps the name.

@@ -278,10 +278,7 @@ namespace WirelessSwitchSupportTool.Forms
             }
 
             // それ以外は動作モードをPC_ENTRYに変更する
-            bool ret = ChangeActionMode(DeviceActionMode.PC_ENTRY);
-            if(ret)
-                return true;
-            return false;
+            return ChangeActionMode(DeviceActionMode.PC_ENTRY);
         }
 
 
@@ -448,7 +445,7 @@ namespace WirelessSwitchSupportTool.Forms
         private void SoftwareReset()
         {
             DirectiveCommand cmd = new WirelessSwitchSupportTool.Communications.DirectiveCommand(BaseForm.SelectedPortInfo, true, true, this);
-            DirectiveCommandResult result = cmd.SoftWareReset();
+            cmd.SoftWareReset();
         }
 
         /// <summary>画面終了ボタンを押下した際の処理です。（画面右上の×ボタン、Altキー+F4キーで呼ばれます。）</summary>

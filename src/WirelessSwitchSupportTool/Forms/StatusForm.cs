@@ -21,7 +21,7 @@ namespace WirelessSwitchSupportTool.Forms
 
         #endregion
 
-        #region [34] 定期点検準備モード
+        #region 定期点検準備モード
 
         /// <summary>
         /// [34] 定期点検準備モードの動作モード
