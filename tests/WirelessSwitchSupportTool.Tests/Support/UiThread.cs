@@ -83,7 +83,9 @@ namespace WirelessSwitchSupportTool.Tests.Support
                 box.DialogResult = answer;
                 return Get<string>(box, "msgbox_text");
             });
-            this.WaitFor(() => !OpenForms().Contains(box), "the message box to close");
+            // Mono takes the box out of the open forms before its modal loop ends; what the test
+            // posts next must not run inside that loop, so wait until the loop is over.
+            this.WaitFor(() => !box.Modal, "the message box to close");
             return text;
         }
 
