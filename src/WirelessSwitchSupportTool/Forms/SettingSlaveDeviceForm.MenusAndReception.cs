@@ -124,9 +124,6 @@ namespace WirelessSwitchSupportTool.Forms
                             }
                             else
                             {
-                                // The result of this first check is discarded; the next line
-                                // repeats it and uses the result.
-                                IsNumCheck(ConvertNumeric(tmpMasterSettingVal[i].ToString()));
                                 if (IsNumCheck(ConvertNumeric(tmpMasterSettingVal[i].ToString())) == false)
                                 {
                                     // A value that fails the check is shown as the error marker

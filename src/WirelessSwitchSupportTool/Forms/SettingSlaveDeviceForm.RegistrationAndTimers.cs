@@ -426,29 +426,27 @@ namespace WirelessSwitchSupportTool.Forms
             }
 
             // 子ID 設定部の入力値更新
-            SelectedPortInfo = SelectedPortInfo;
-
-            int n = 1;
-            int m = 2;
+            int inputRow = 1;
+            int currentRow = 2;
 
             // Each input row (1, 3, ..., 15) copies the current value below it. CurrentValueNone
             // becomes an empty input.
-            while (n < 16)
+            while (inputRow < 16)
             {
-                var childIdSetTextBox
-                    = childSettnigTableLayoutPanel.GetControlFromPosition(2, m).Text;
-                if (childIdSetTextBox == CurrentValueNone)
+                var currentIdText
+                    = childSettnigTableLayoutPanel.GetControlFromPosition(2, currentRow).Text;
+                if (currentIdText == CurrentValueNone)
                 {
-                    childSettnigTableLayoutPanel.GetControlFromPosition(2, n).Text = null;
+                    childSettnigTableLayoutPanel.GetControlFromPosition(2, inputRow).Text = null;
                 }
                 else
                 {
                     childSettnigTableLayoutPanel.GetControlFromPosition(
-                    2, n).Text = childIdSetTextBox;
+                    2, inputRow).Text = currentIdText;
                 }
 
-                n += 2;
-                m += 2;
+                inputRow += 2;
+                currentRow += 2;
             }
 
             // 本体設定情報
@@ -702,7 +700,7 @@ namespace WirelessSwitchSupportTool.Forms
             {
                 // When the bottom row is empty, every row moves down one place and the new ID goes
                 // on top, so no row is lost.
-                for (int i = 7; i > 0; i--)
+                for (int i = childMaxNum; i > 0; i--)
                 {
                     this.FindChildIDLabel(i).Text = this.FindChildIDLabel(i - 1).Text;
                     this.FindChildNoTextBox(i).Text = this.FindChildNoTextBox(i - 1).Text;

@@ -340,8 +340,6 @@ namespace WirelessSwitchSupportTool.Forms
                         EndScan();
                         this.serialPortCommunicatingLabel.SetToolTip(toolTip1, String.Empty);
 
-                        EndScan();
-
                         return;
                     }
 
@@ -354,8 +352,6 @@ namespace WirelessSwitchSupportTool.Forms
                     {
                         EndScan();
                         this.serialPortCommunicatingLabel.SetToolTip(toolTip1, String.Empty);
-
-                        EndScan();
 
                         return;
                     }
