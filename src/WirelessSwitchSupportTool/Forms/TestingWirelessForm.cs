@@ -535,9 +535,7 @@ namespace WirelessSwitchSupportTool.Forms
                     catch(Exception ex)
                     {
                         // 書き込みに失敗した場合
-                        // Elapsed runs on a pool thread here, so the error box is shown through
-                        // Invoke, as the mode check prompt is.
-                        this.Invoke(new Action(() => MessageUtils.ShowError(ex.Message, this)));
+                        MessageUtils.ShowError(ex.Message, this);
                         // A write failure ends the test with a software reset, so no reading is
                         // shown that is missing from the file.
                         this.ExecuteEnd(false, true);
